@@ -1129,6 +1129,9 @@ namespace PCSS600
             {
                 sldrAttenTrim.Value = value;
                 CmdsOut.CTRM(sldrAttenTrim.Value.ToString("X"));
+                // Read back after the trim, since a preset sets it right after the frequency,
+                // whose trim re-read would otherwise show the card's old trim.
+                CmdsOut.RTRM();
             }
         }
 

@@ -63,10 +63,14 @@ namespace PCSS600.Tests
 		{
 			if (Globals.CmdOutput != null)
 			{
+				// A tick that is under way starts the timer again when it ends.
 				do
 				{
 					Globals.CmdOutput.StopUpdateTimer();
-					Thread.Sleep(300);
+					while (Globals.bSendingCmds)
+						Thread.Sleep(1);
+					Globals.CmdOutput.StopUpdateTimer();
+					Thread.Sleep(50);
 				} while (Globals.CmdOutput.Enabled || Globals.bSendingCmds);
 				Globals.CmdOutput = null;
 			}
@@ -152,6 +156,15 @@ namespace PCSS600.Tests
 				timer.Stop();
 			}
 			return texts.ToArray();
+		}
+	}
+
+	/// <summary>Ends the program and the stand-in after each test.</summary>
+	public abstract class ChassisTest : IDisposable
+	{
+		public void Dispose()
+		{
+			Chassis.Stop();
 		}
 	}
 }

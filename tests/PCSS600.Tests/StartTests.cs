@@ -5,7 +5,7 @@ using Xunit;
 
 namespace PCSS600.Tests
 {
-	public class StartTests
+	public class StartTests : ChassisTest
 	{
 		[Fact]
 		public void StartOpensTheGeneratorAndBiteWindowsWithTheCardsValues()
@@ -28,7 +28,6 @@ namespace PCSS600.Tests
 			Assert.Equal(150, tg.sldrOutputGain_Value);
 			Assert.Equal(0x0A, tg.sldrAttenTrim_Value);
 			Assert.Equal("Chan.1 Name", tg.TestGenName);
-			Chassis.Stop();
 		}
 
 		[Fact]
@@ -39,7 +38,6 @@ namespace PCSS600.Tests
 			Assert.Equal(1, Globals.intCardCount);
 			Assert.NotNull(Globals.TG[0]);
 			Assert.Null(Globals.BiteCard);
-			Chassis.Stop();
 		}
 	}
 }
