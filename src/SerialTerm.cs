@@ -51,28 +51,39 @@ namespace PCSS600
 			StringBuilder sbFrame = null;
 			int intCount;
 
-			try
+			// The timeout brings the thread back from the port every 100 ms, where the runtime can
+			// end it once the program closes; a thread waiting in the port would keep it alive.
+			spPort.ReadTimeout = 100;
+			while (true)
 			{
-				while ((intCount = spPort.Read(bBuffer, 0, bBuffer.Length)) > 0)
+				try
 				{
-					foreach (char chIn in spPort.Encoding.GetString(bBuffer, 0, intCount))
-					{
-						if (chIn == '[')
-							sbFrame = new StringBuilder();
-						else if (chIn == ']' && sbFrame != null)
-						{
-							if (sbFrame.Length >= 8)
-								objUIContext.Post(new SendOrPostCallback(RaiseCommand), new CommandEventArgs(sbFrame.ToString(0, 4), sbFrame.ToString(4, 4), sbFrame.ToString(8, sbFrame.Length - 8)));
-							sbFrame = null;
-						}
-						else if (sbFrame != null)
-							sbFrame.Append(chIn);
-					}
+					intCount = spPort.Read(bBuffer, 0, bBuffer.Length);
 				}
-			}
-			catch (Exception)
-			{
+				catch (TimeoutException)
+				{
+					continue;
+				}
+				catch (Exception)
+				{
+					intCount = 0;
+				}
 				// The port was closed or the line went away: nothing more can be read.
+				if (intCount == 0)
+					return;
+				foreach (char chIn in spPort.Encoding.GetString(bBuffer, 0, intCount))
+				{
+					if (chIn == '[')
+						sbFrame = new StringBuilder();
+					else if (chIn == ']' && sbFrame != null)
+					{
+						if (sbFrame.Length >= 8)
+							objUIContext.Post(new SendOrPostCallback(RaiseCommand), new CommandEventArgs(sbFrame.ToString(0, 4), sbFrame.ToString(4, 4), sbFrame.ToString(8, sbFrame.Length - 8)));
+						sbFrame = null;
+					}
+					else if (sbFrame != null)
+						sbFrame.Append(chIn);
+				}
 			}
 		}
 

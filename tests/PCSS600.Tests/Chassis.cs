@@ -116,6 +116,12 @@ namespace PCSS600.Tests
 			Pump(600);
 		}
 
+		/// <summary>The set commands (C...) waiting in the output queue.</summary>
+		public static string[] QueuedSetCommands()
+		{
+			return Globals.SyncdOutputCmdsQueue.ToArray().Cast<UserTypes.CommandType>().Select(c => c.Command).Where(c => c[5] == 'C').ToArray();
+		}
+
 		/// <summary>A private field of the program's object, such as one of its controls.</summary>
 		public static T Field<T>(object owner, string name)
 		{

@@ -88,7 +88,7 @@ namespace PCSS600.Tests
 			Assert.Contains(message, Assert.Single(messages));
 			Assert.Equal(2250.0, Globals.TG[0].numUpDnRF_Value);
 			Assert.Equal(0, Globals.TG[0].cboMod_SelectedIndex);
-			Assert.Empty(Globals.SyncdOutputCmdsQueue);
+			Assert.Empty(Chassis.QueuedSetCommands());
 		}
 	}
 }
