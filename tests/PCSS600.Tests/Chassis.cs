@@ -31,10 +31,7 @@ namespace PCSS600.Tests
 		{
 			Stop();
 			if (!keepFiles)
-			{
-				File.Delete(NameFile);
-				File.Delete(PresetListFile);
-			}
+				DeleteFiles();
 			Directory.CreateDirectory(Folder);
 			Environment.CurrentDirectory = Folder;
 			string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/chassis.py"));
@@ -82,6 +79,13 @@ namespace PCSS600.Tests
 				stub.WaitForExit();
 				stub = null;
 			}
+		}
+
+		/// <summary>The program's own files, which it keeps beside the test host.</summary>
+		public static void DeleteFiles()
+		{
+			File.Delete(NameFile);
+			File.Delete(PresetListFile);
 		}
 
 		/// <summary>Runs the message loop for the given time.</summary>
@@ -165,12 +169,13 @@ namespace PCSS600.Tests
 		}
 	}
 
-	/// <summary>Ends the program and the stand-in after each test.</summary>
+	/// <summary>Ends the program and the stand-in, and deletes the program's files, after each test.</summary>
 	public abstract class ChassisTest : IDisposable
 	{
 		public void Dispose()
 		{
 			Chassis.Stop();
+			Chassis.DeleteFiles();
 		}
 	}
 }
