@@ -32,17 +32,7 @@ namespace PCSS600.Tests
 			Stop();
 			if (!keepFiles)
 				DeleteFiles();
-			Directory.CreateDirectory(Folder);
-			Environment.CurrentDirectory = Folder;
-			string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/chassis.py"));
-			stub = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" --link COM1 " + options)
-			{
-				UseShellExecute = false,
-				RedirectStandardOutput = true,
-				WorkingDirectory = Folder
-			});
-			Assert.StartsWith("chassis ready", stub.StandardOutput.ReadLine());
-
+			StartStub(options);
 			Globals.TG = new TestGen[4];
 			Globals.BiteCard = null;
 			Globals.SystemCards = new UserTypes.CardInfoType[50];
@@ -50,6 +40,25 @@ namespace PCSS600.Tests
 			Globals.intTGCount = 0;
 			Globals.PresetList = Enumerable.Repeat("None", 10).ToArray();
 			return new PCSS600();
+		}
+
+		/// <summary>The stand-in alone, linked as COM1 in Folder, which is made the current folder.</summary>
+		public static void StartStub(string options)
+		{
+			Directory.CreateDirectory(Folder);
+			Environment.CurrentDirectory = Folder;
+			stub = Process.Start(new ProcessStartInfo("python3", "\"" + FromRepository("stubs/chassis.py") + "\" --link COM1 " + options)
+			{
+				UseShellExecute = false,
+				RedirectStandardOutput = true,
+				WorkingDirectory = Folder
+			});
+			Assert.StartsWith("chassis ready", stub.StandardOutput.ReadLine());
+		}
+
+		public static string FromRepository(string path)
+		{
+			return Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../..", path));
 		}
 
 		/// <summary>

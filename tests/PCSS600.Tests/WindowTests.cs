@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using PCSS600;
 using Xunit;
@@ -49,20 +50,87 @@ namespace PCSS600.Tests
 		[Fact]
 		public void ClosingTheMainWindowEndsTheProgramAfterItsOneSecondDelay()
 		{
-			PCSS600 main = Chassis.Start();
-			Stopwatch watch = new Stopwatch();
-			Timer close = new Timer { Interval = 200 };
-			close.Tick += delegate
+			Chassis.StartStub("");
+			Process program = Process.Start(new ProcessStartInfo("mono", "\"" + Chassis.FromRepository("bin/Debug/net48/PCSS600.exe") + "\"")
 			{
-				close.Stop();
-				watch.Start();
-				main.Close();
-			};
-			close.Start();
+				UseShellExecute = false,
+				WorkingDirectory = Chassis.Folder
+			});
+			try
+			{
+				IntPtr display = XOpenDisplay(null);
+				IntPtr window = IntPtr.Zero;
+				Assert.True(Chassis.Until(() => (window = FindWindow(display, XDefaultRootWindow(display), "MIMEZO SGCMS v1.0.1")) != IntPtr.Zero));
+				// The title is set half way through the start, and the window takes input once the
+				// generator's first reads are answered. A window manager's close is WM_DELETE_WINDOW.
+				Chassis.Pump(5000);
+				XClientMessageEvent close = new XClientMessageEvent
+				{
+					type = 33,
+					window = window,
+					message_type = XInternAtom(display, "WM_PROTOCOLS", false),
+					format = 32,
+					data0 = XInternAtom(display, "WM_DELETE_WINDOW", false)
+				};
+				Stopwatch watch = Stopwatch.StartNew();
+				XSendEvent(display, window, false, IntPtr.Zero, ref close);
+				XFlush(display);
 
-			Application.Run(main);
-			Assert.InRange(watch.ElapsedMilliseconds, 1000, 3000);
-			Assert.True(main.IsDisposed);
+				Assert.True(program.WaitForExit(10000));
+				Assert.InRange(watch.ElapsedMilliseconds, 1000, 10000);
+			}
+			finally
+			{
+				if (!program.HasExited)
+					program.Kill();
+				File.Delete(Chassis.FromRepository("bin/Debug/net48/NameOptions.nme"));
+			}
 		}
+
+		private static IntPtr FindWindow(IntPtr display, IntPtr parent, string titleStart)
+		{
+			XQueryTree(display, parent, out IntPtr root, out IntPtr up, out IntPtr children, out int count);
+			for (int i = 0; i < count; i++)
+			{
+				IntPtr child = Marshal.ReadIntPtr(children, i * IntPtr.Size);
+				if (XFetchName(display, child, out IntPtr name) != 0 && Marshal.PtrToStringAnsi(name).StartsWith(titleStart))
+					return child;
+				IntPtr found = FindWindow(display, child, titleStart);
+				if (found != IntPtr.Zero)
+					return found;
+			}
+			return IntPtr.Zero;
+		}
+
+		[StructLayout(LayoutKind.Explicit, Size = 192)]
+		private struct XClientMessageEvent
+		{
+			[FieldOffset(0)] public int type;
+			[FieldOffset(32)] public IntPtr window;
+			[FieldOffset(40)] public IntPtr message_type;
+			[FieldOffset(48)] public int format;
+			[FieldOffset(56)] public IntPtr data0;
+		}
+
+		[DllImport("libX11.so.6")]
+		private static extern IntPtr XOpenDisplay(string name);
+
+		[DllImport("libX11.so.6")]
+		private static extern IntPtr XDefaultRootWindow(IntPtr display);
+
+		[DllImport("libX11.so.6")]
+		private static extern int XQueryTree(IntPtr display, IntPtr window, out IntPtr root, out IntPtr parent, out IntPtr children, out int count);
+
+		[DllImport("libX11.so.6")]
+		private static extern int XFetchName(IntPtr display, IntPtr window, out IntPtr name);
+
+		[DllImport("libX11.so.6")]
+		private static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
+
+		[DllImport("libX11.so.6")]
+		private static extern int XSendEvent(IntPtr display, IntPtr window, bool propagate, IntPtr mask, ref XClientMessageEvent message);
+
+		[DllImport("libX11.so.6")]
+		private static extern int XFlush(IntPtr display);
 	}
 }
