@@ -18,7 +18,6 @@ namespace PCSS600
 		public event CommandEventHandler Command;
 		private SerialPort spPort;
 		private SynchronizationContext objUIContext;
-		private Thread thrReader;
 
 		public SerialTerm()
 		{
@@ -35,7 +34,7 @@ namespace PCSS600
 
 			// Mono never raises DataReceived, so a background thread reads; being a background
 			// thread it lets the program end when the main window closes.
-			thrReader = new Thread(new ThreadStart(ReadFrames));
+			Thread thrReader = new Thread(new ThreadStart(ReadFrames));
 			thrReader.IsBackground = true;
 			thrReader.Start();
 		}

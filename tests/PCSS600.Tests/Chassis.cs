@@ -129,6 +129,14 @@ namespace PCSS600.Tests
 			Pump(600);
 		}
 
+		/// <summary>A second generator window asks the card for what it keeps, as one does at start.</summary>
+		public static TestGen ReadBack()
+		{
+			TestGen readBack = new TestGen(0);
+			Drain();
+			return readBack;
+		}
+
 		/// <summary>The set commands (C...) waiting in the output queue.</summary>
 		public static string[] QueuedSetCommands()
 		{

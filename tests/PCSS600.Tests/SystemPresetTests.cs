@@ -30,9 +30,7 @@ namespace PCSS600.Tests
 		{
 			Chassis.Drain();
 			AssertPresetShown(Globals.TG[0]);
-			TestGen card = new TestGen(0);
-			Chassis.Drain();
-			AssertPresetShown(card);
+			AssertPresetShown(Chassis.ReadBack());
 		}
 
 		private static void AssertPresetShown(TestGen tg)

@@ -7,14 +7,6 @@ namespace PCSS600.Tests
 {
 	public class TestGenTests : ChassisTest
 	{
-		/// <summary>A second generator window asks the card for what it keeps, as one does at start.</summary>
-		private static TestGen ReadBack()
-		{
-			TestGen readBack = new TestGen(0);
-			Chassis.Drain();
-			return readBack;
-		}
-
 		[Fact]
 		public void ChangedControlsAreSentAndKeptByTheCard()
 		{
@@ -34,7 +26,7 @@ namespace PCSS600.Tests
 			Chassis.Call(tg, "sldrAttenTrim_MouseUp", null, null);
 			Chassis.Drain();
 
-			TestGen card = ReadBack();
+			TestGen card = Chassis.ReadBack();
 			Assert.Equal(2280.5, card.numUpDnRF_Value);
 			Assert.Equal(1, card.cboMod_SelectedIndex);
 			Assert.Equal(0, card.cboModDataSource_SelectedIndex);
@@ -79,7 +71,7 @@ namespace PCSS600.Tests
 				Globals.bL2Band = false;
 			}
 			Chassis.Drain();
-			Assert.Equal(2485.0, ReadBack().numUpDnRF_Value);
+			Assert.Equal(2485.0, Chassis.ReadBack().numUpDnRF_Value);
 		}
 
 		[Fact]
@@ -94,7 +86,7 @@ namespace PCSS600.Tests
 			tg.numUpDnRF_Value = 2000.0;
 			Assert.Equal(2250.0, tg.numUpDnRF_Value);
 			Chassis.Drain();
-			Assert.Equal(2250.0, ReadBack().numUpDnRF_Value);
+			Assert.Equal(2250.0, Chassis.ReadBack().numUpDnRF_Value);
 		}
 
 		[Fact]
