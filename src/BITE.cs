@@ -27,6 +27,14 @@ namespace PCSS600
 			CardAddress = new string[] { "0130" };
 		}
 
+		protected override void Dispose(bool disposing)
+		{
+			// The link outlives this window: its replies must no longer reach these controls.
+			if (disposing)
+				Globals.Comm1.Command -= new CommandEventHandler(Comm1_Command);
+			base.Dispose(disposing);
+		}
+
 		#region Windows Form Designer generated code
 		private void InitializeComponent()
 		{

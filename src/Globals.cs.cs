@@ -59,7 +59,7 @@ namespace PCSS600
 			// overwritten.
 			if(File.Exists(Application.StartupPath + "\\PresetList.prl"))
 			{
-				FileStream objFStream = new FileStream(Application.StartupPath + "\\PresetList.prl", FileMode.Open);
+				FileStream objFStream = new FileStream(Application.StartupPath + "\\PresetList.prl", FileMode.Open, FileAccess.Read);
 				try
 				{					
 					BinaryReader objBinRead = new BinaryReader(objFStream);
@@ -88,9 +88,9 @@ namespace PCSS600
 			PresetConfigWindow.UpdatePresetButtonNames();
 
 			i = 0;
-			// The card table is scanned up to its first null entry, so cards must be stored from
-			// index 0 with no gaps. A full table of 50 cards would run past the end of the array.
-			while (SystemCards[i] != null)
+			// The card table is scanned up to its first null entry or its end, so cards must be
+			// stored from index 0 with no gaps.
+			while (i < SystemCards.Length && SystemCards[i] != null)
 			{
 				
 				if (SystemCards[i].UpperAddr == 1)
@@ -132,7 +132,7 @@ namespace PCSS600
 			//if a naming file exists take the data from it
 			if(File.Exists(Application.StartupPath + "\\NameOptions.nme"))
 			{
-				FileStream objFStream = new FileStream(Application.StartupPath + "\\NameOptions.nme", FileMode.Open);
+				FileStream objFStream = new FileStream(Application.StartupPath + "\\NameOptions.nme", FileMode.Open, FileAccess.Read);
 				try
 				{					
 					BinaryReader objBinRead = new BinaryReader(objFStream);

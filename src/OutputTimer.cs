@@ -18,6 +18,11 @@ namespace PCSS600
 		/// ResponseDelay.
 		/// </summary>
 		bool exitFlag = false;
+		/// <summary>
+		/// Set by StopUpdateTimer and cleared by StartOutputTimer, so a tick that is under way
+		/// does not start the timer again after a stop.
+		/// </summary>
+		bool bStopped = false;
 
 		//*****************************************************************
 		//*****************************************************************
@@ -56,43 +61,54 @@ namespace PCSS600
 			// second Elapsed callback.
 			tmrOutput.Stop();
 
-			if (Globals.bSystemUpdated)
+			try
 			{
-				indx = 0;
-				// Walks TG slots in order and stops at the first null slot, so test generators
-				// after a gap get no UpdateCmds call; at most 4 are visited.
-				while (Globals.TG[indx] != null)
+				if (Globals.bSystemUpdated)
 				{
-					Globals.TG[indx].UpdateCmds();
-					indx++;
-					if (indx == 4) break;
+					indx = 0;
+					// Walks TG slots in order and stops at the first null slot, so test generators
+					// after a gap get no UpdateCmds call; at most 4 are visited.
+					while (Globals.TG[indx] != null)
+					{
+						Globals.TG[indx].UpdateCmds();
+						indx++;
+						if (indx == 4) break;
+					}
+					if (Globals.BiteCard!=null) Globals.BiteCard.UpdateCmds();
 				}
-				if (Globals.BiteCard!=null) Globals.BiteCard.UpdateCmds();
-			}
 
-			bFin = false;
-			while (!bFin)
+				bFin = false;
+				while (!bFin)
+				{
+					if (Globals.SyncdOutputCmdsQueue.Count!=0)
+					{
+						Output = (CommandType)Globals.SyncdOutputCmdsQueue.Dequeue();
+						Globals.Comm1.Output(Output.Command);
+
+						// Commands expecting a reply block this thread for Output.Delay ms before the
+						// next command is sent.
+						if (Output.Response) ResponseDelay(Output.Delay);
+					}
+					else
+					{
+						bFin = true;
+					}
+				}
+			}
+			finally
 			{
-				if (Globals.SyncdOutputCmdsQueue.Count!=0)
-				{
-					Output = (CommandType)Globals.SyncdOutputCmdsQueue.Dequeue();
-					Globals.Comm1.Output(Output.Command);
+				// Also when a send or an update throws, which the timer would swallow: the flag
+				// clears and the ticks go on.
+				Globals.bSendingCmds = false;
 
-					// Commands expecting a reply block this thread for Output.Delay ms before the
-					// next command is sent.
-					if (Output.Response) ResponseDelay(Output.Delay);
-				}
-				else
+				// Restarted only after the queue is empty, so the next tick comes 200 ms after this
+				// drain ends; not after a stop made while it drained.
+				lock (tmrOutput)
 				{
-					bFin = true;
+					if (!bStopped)
+						tmrOutput.Start();
 				}
 			}
-
-			Globals.bSendingCmds = false;
-
-			// Restarted only after the queue is empty, so the next tick comes 200 ms after this
-			// drain ends.
-			tmrOutput.Start();
 		}
 
 		//*****************************************************************
@@ -124,6 +140,7 @@ namespace PCSS600
 		//*****************************************************************
 		public void StartOutputTimer()
 		{
+			bStopped = false;
 			tmrOutput.Start();
 		}
 
@@ -131,7 +148,11 @@ namespace PCSS600
 		//*****************************************************************
 		public void StopUpdateTimer()
 		{
-			tmrOutput.Stop();
+			lock (tmrOutput)
+			{
+				bStopped = true;
+				tmrOutput.Stop();
+			}
 		}
 
 		//*****************************************************************

@@ -364,10 +364,10 @@ namespace PCSS600
 				//  open the file specified
 				try
 				{
-					// Only FileNotFoundException is caught here. A missing folder, a locked file
-					// or a read error inside ReadSystemPresets will leave this handler as an
-					// unhandled exception.
-					using (FileStream InFile = new FileStream(Globals.PresetList[0], FileMode.Open))
+					// The file is only read, so it is opened for reading alone. A missing folder,
+					// a locked file or a read error inside ReadSystemPresets is reported as an
+					// IOException below.
+					using (FileStream InFile = new FileStream(Globals.PresetList[0], FileMode.Open, FileAccess.Read))
 					{
 						// The reader is handed to the main form, which decides the file layout.
 						// The stream is positioned at the start of the file when ReadSystemPresets
@@ -391,6 +391,10 @@ namespace PCSS600
 					// it was stored in PresetList.
 					MessageBox.Show("The File No Longer Exists", "File Not found", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
+				catch (IOException ex)
+				{
+					MessageBox.Show(ex.Message, "File Not Read", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
 			}
 		}
 
@@ -404,7 +408,7 @@ namespace PCSS600
 			{
 				try
 				{
-					using (FileStream InFile = new FileStream(Globals.PresetList[1], FileMode.Open))
+					using (FileStream InFile = new FileStream(Globals.PresetList[1], FileMode.Open, FileAccess.Read))
 					{
 						using (BinaryReader BR = new BinaryReader(InFile))
 						{
@@ -418,6 +422,10 @@ namespace PCSS600
 				catch (FileNotFoundException)
 				{
 					MessageBox.Show("The File No Longer Exists", "File Not found", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
+				catch (IOException ex)
+				{
+					MessageBox.Show(ex.Message, "File Not Read", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}	
 		}
@@ -428,7 +436,7 @@ namespace PCSS600
 			{
 				try
 				{
-					using (FileStream InFile = new FileStream(Globals.PresetList[2], FileMode.Open))
+					using (FileStream InFile = new FileStream(Globals.PresetList[2], FileMode.Open, FileAccess.Read))
 					{
 						using (BinaryReader BR = new BinaryReader(InFile))
 						{
@@ -442,6 +450,10 @@ namespace PCSS600
 				catch (FileNotFoundException)
 				{
 					MessageBox.Show("The File No Longer Exists", "File Not found", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
+				catch (IOException ex)
+				{
+					MessageBox.Show(ex.Message, "File Not Read", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
 		}
@@ -452,7 +464,7 @@ namespace PCSS600
 			{
 				try
 				{
-					using (FileStream InFile = new FileStream(Globals.PresetList[3], FileMode.Open))
+					using (FileStream InFile = new FileStream(Globals.PresetList[3], FileMode.Open, FileAccess.Read))
 					{
 						using (BinaryReader BR = new BinaryReader(InFile))
 						{
@@ -466,6 +478,10 @@ namespace PCSS600
 				catch (FileNotFoundException)
 				{
 					MessageBox.Show("The File No Longer Exists", "File Not found", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
+				catch (IOException ex)
+				{
+					MessageBox.Show(ex.Message, "File Not Read", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
 		}
@@ -476,7 +492,7 @@ namespace PCSS600
 			{
 				try
 				{
-					using (FileStream InFile = new FileStream(Globals.PresetList[4], FileMode.Open))
+					using (FileStream InFile = new FileStream(Globals.PresetList[4], FileMode.Open, FileAccess.Read))
 					{
 						using (BinaryReader BR = new BinaryReader(InFile))
 						{
@@ -490,6 +506,10 @@ namespace PCSS600
 				catch (FileNotFoundException)
 				{
 					MessageBox.Show("The File No Longer Exists", "File Not found", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
+				catch (IOException ex)
+				{
+					MessageBox.Show(ex.Message, "File Not Read", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}				
 		}
@@ -500,7 +520,7 @@ namespace PCSS600
 			{
 				try
 				{
-					using (FileStream InFile = new FileStream(Globals.PresetList[5], FileMode.Open))
+					using (FileStream InFile = new FileStream(Globals.PresetList[5], FileMode.Open, FileAccess.Read))
 					{
 						using (BinaryReader BR = new BinaryReader(InFile))
 						{
@@ -514,6 +534,10 @@ namespace PCSS600
 				catch (FileNotFoundException)
 				{
 					MessageBox.Show("The File No Longer Exists", "File Not found", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
+				catch (IOException ex)
+				{
+					MessageBox.Show(ex.Message, "File Not Read", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}	
 		}
@@ -524,7 +548,7 @@ namespace PCSS600
 			{
 				try
 				{
-					using (FileStream InFile = new FileStream(Globals.PresetList[6], FileMode.Open))
+					using (FileStream InFile = new FileStream(Globals.PresetList[6], FileMode.Open, FileAccess.Read))
 					{
 						using (BinaryReader BR = new BinaryReader(InFile))
 						{
@@ -538,6 +562,10 @@ namespace PCSS600
 				catch (FileNotFoundException)
 				{
 					MessageBox.Show("The File No Longer Exists", "File Not found", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
+				catch (IOException ex)
+				{
+					MessageBox.Show(ex.Message, "File Not Read", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
 		}
@@ -548,7 +576,7 @@ namespace PCSS600
 			{
 				try
 				{
-					using (FileStream InFile = new FileStream(Globals.PresetList[7], FileMode.Open))
+					using (FileStream InFile = new FileStream(Globals.PresetList[7], FileMode.Open, FileAccess.Read))
 					{
 						using (BinaryReader BR = new BinaryReader(InFile))
 						{
@@ -562,6 +590,10 @@ namespace PCSS600
 				catch (FileNotFoundException)
 				{
 					MessageBox.Show("The File No Longer Exists", "File Not found", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
+				catch (IOException ex)
+				{
+					MessageBox.Show(ex.Message, "File Not Read", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}	
 		}
@@ -572,7 +604,7 @@ namespace PCSS600
 			{
 				try
 				{
-					using (FileStream InFile = new FileStream(Globals.PresetList[8], FileMode.Open))
+					using (FileStream InFile = new FileStream(Globals.PresetList[8], FileMode.Open, FileAccess.Read))
 					{
 						using (BinaryReader BR = new BinaryReader(InFile))
 						{
@@ -586,6 +618,10 @@ namespace PCSS600
 				catch (FileNotFoundException)
 				{
 					MessageBox.Show("The File No Longer Exists", "File Not found", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
+				catch (IOException ex)
+				{
+					MessageBox.Show(ex.Message, "File Not Read", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
 		}
@@ -596,7 +632,7 @@ namespace PCSS600
 			{
 				try
 				{
-					using (FileStream InFile = new FileStream(Globals.PresetList[9], FileMode.Open))
+					using (FileStream InFile = new FileStream(Globals.PresetList[9], FileMode.Open, FileAccess.Read))
 					{
 						using (BinaryReader BR = new BinaryReader(InFile))
 						{
@@ -610,6 +646,10 @@ namespace PCSS600
 				catch (FileNotFoundException)
 				{
 					MessageBox.Show("The File No Longer Exists", "File Not found", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				}
+				catch (IOException ex)
+				{
+					MessageBox.Show(ex.Message, "File Not Read", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
 		}

@@ -36,6 +36,9 @@ namespace PCSS600
 				if (Globals.SystemCards[i].UpperAddr == intUpper && Globals.SystemCards[i].LowerAddr == intLower)
 					return;
 				i++;
+				// A full table keeps the cards it holds.
+				if (i == Globals.SystemCards.Length)
+					return;
 			}
 			Globals.SystemCards[i] = new UserTypes.CardInfoType();
 			Globals.SystemCards[i].UpperAddr = intUpper;

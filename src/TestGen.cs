@@ -114,6 +114,8 @@ namespace PCSS600
 		{
 			if( disposing )
 			{
+				// The link outlives this window: its replies must no longer reach these controls.
+				Globals.Comm1.Command -= new CommandEventHandler(Comm1_Command);
 				if(components != null)
 					components.Dispose();
 			}
@@ -868,7 +870,8 @@ namespace PCSS600
             if (Globals.bSystemUpdated)
             {
                 numUpDnRF.BackColor = SystemColors.ControlDark;
-                // Moving focus off the box lets the next GotFocus capture a fresh fallback value.
+                // A label takes no focus, so this leaves focus in the box; the fallback value is
+                // refreshed below once a value is accepted.
                 lblInputFreq.Focus();
                 if ((Hz <= 2485) & (Hz >= 2185) & (Globals.bSBand))
                 {
@@ -953,10 +956,12 @@ namespace PCSS600
                 else
                 {
                     // Any other out-of-band entry reverts to the value captured when the box got
-                    // focus. That set re-enters this handler with an in-band value.
+                    // focus or last accepted. That set re-enters this handler with an in-band value.
                     numUpDnRF.Value = decCurrentRFVal;
                     return;
                 }
+                // An accepted value is the one to go back to after the next out-of-band entry.
+                decCurrentRFVal = numUpDnRF.Value;
             }
         }
 

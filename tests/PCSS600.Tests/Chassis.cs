@@ -69,19 +69,26 @@ namespace PCSS600.Tests
 		{
 			if (Globals.CmdOutput != null)
 			{
-				// A tick that is under way starts the timer again when it ends.
+				// A tick that is under way ends its drain, at most ten seconds, and leaves the
+				// timer stopped.
+				Stopwatch watch = Stopwatch.StartNew();
 				do
 				{
 					Globals.CmdOutput.StopUpdateTimer();
-					while (Globals.bSendingCmds)
+					while (Globals.bSendingCmds && watch.ElapsedMilliseconds < 10000)
 						Thread.Sleep(1);
-					Globals.CmdOutput.StopUpdateTimer();
 					Thread.Sleep(50);
-				} while (Globals.CmdOutput.Enabled || Globals.bSendingCmds);
+				} while ((Globals.CmdOutput.Enabled || Globals.bSendingCmds) && watch.ElapsedMilliseconds < 10000);
 				Globals.CmdOutput = null;
 			}
 			foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
 				form.Dispose();
+			SwitchOff();
+		}
+
+		/// <summary>Ends the stand-in, as a chassis that is switched off.</summary>
+		public static void SwitchOff()
+		{
 			if (stub != null)
 			{
 				stub.Kill();

@@ -59,5 +59,25 @@ namespace PCSS600.Tests
 			Assert.Empty(Chassis.QueuedSetCommands());
 			Assert.Equal(2250.0, Globals.TG[0].numUpDnRF_Value);
 		}
+
+		[Fact]
+		public void AFileReadElsewhereLoadsAndALockedFileOrGoneFolderIsReported()
+		{
+			PCSS600 main = Chassis.Start();
+			SystemPresetTests.SaveSystemPreset(main, SystemPresetTests.PresetFile);
+			SaveSlot(main, 1, SystemPresetTests.PresetFile);
+			SaveSlot(main, 2, Path.Combine(Chassis.Folder, "gone", "system.chs"));
+
+			using (new FileStream(SystemPresetTests.PresetFile, FileMode.Open, FileAccess.Read, FileShare.Read))
+			{
+				Globals.TG[0].numUpDnRF_Value = 2250.0;
+				Chassis.Drain();
+				Assert.Empty(Chassis.Messages(() => ClickPreset(main, 1)));
+				Assert.Equal(2280.5, Globals.TG[0].numUpDnRF_Value);
+			}
+			using (new FileStream(SystemPresetTests.PresetFile, FileMode.Open, FileAccess.Read, FileShare.None))
+				Assert.Single(Chassis.Messages(() => ClickPreset(main, 1)));
+			Assert.Single(Chassis.Messages(() => ClickPreset(main, 2)));
+		}
 	}
 }

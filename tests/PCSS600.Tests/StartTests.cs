@@ -39,5 +39,18 @@ namespace PCSS600.Tests
 			Assert.NotNull(Globals.TG[0]);
 			Assert.Null(Globals.BiteCard);
 		}
+
+		[Fact]
+		public void AFullCardTableIsKeptAndSetUp()
+		{
+			Chassis.Start();
+			for (int i = 0; i < 60; i++)
+				Chassis.Call(Globals.SysConfig, "Comm1_Command", null, new CommandEventArgs((200 + i).ToString("0000"), "RV05", "027.50"));
+			Assert.Equal(50, Globals.intCardCount);
+
+			Globals.SetUpSystem();
+			Assert.NotNull(Globals.TG[0]);
+			Assert.NotNull(Globals.BiteCard);
+		}
 	}
 }

@@ -75,7 +75,7 @@ namespace PCSS600.Tests
 		}
 
 		[Fact]
-		public void AnyOtherOutOfBandValueGoesBackToTheOneHeldAtFocus()
+		public void AnyOtherOutOfBandValueGoesBackToTheLastAcceptedOne()
 		{
 			Chassis.Start();
 			TestGen tg = Globals.TG[0];
@@ -84,9 +84,9 @@ namespace PCSS600.Tests
 			Chassis.Call(tg, "numUpDnRF_GotFocus", numUpDnRF, null);
 			tg.numUpDnRF_Value = 2300.0;
 			tg.numUpDnRF_Value = 2000.0;
-			Assert.Equal(2250.0, tg.numUpDnRF_Value);
+			Assert.Equal(2300.0, tg.numUpDnRF_Value);
 			Chassis.Drain();
-			Assert.Equal(2250.0, Chassis.ReadBack().numUpDnRF_Value);
+			Assert.Equal(2300.0, Chassis.ReadBack().numUpDnRF_Value);
 		}
 
 		[Fact]
@@ -107,6 +107,33 @@ namespace PCSS600.Tests
 			tg.cboModDataSource_SelectedIndex = 1;
 			Assert.True(Chassis.Until(() => lbl70.Text == "Mod On"));
 			Assert.Equal(Color.Yellow, lbl70.BackColor);
+		}
+
+		[Fact]
+		public void AStopDuringADrainHoldsUntilTheOutputTimerStartsAgain()
+		{
+			Chassis.Start();
+			Assert.True(Chassis.Until(() => Globals.bSendingCmds));
+			Globals.CmdOutput.StopUpdateTimer();
+			Assert.True(Chassis.Until(() => !Globals.bSendingCmds));
+			Globals.TG[0].cboReference_SelectedIndex = 0;
+			Chassis.Pump(600);
+			Assert.False(Globals.CmdOutput.Enabled);
+			Assert.Single(Chassis.QueuedSetCommands());
+
+			Globals.CmdOutput.StartOutputTimer();
+			Chassis.Drain();
+			Assert.Equal(0, Chassis.ReadBack().cboReference_SelectedIndex);
+		}
+
+		[Fact]
+		public void PollingGoesOnAfterASendFailsOnAChassisSwitchedOff()
+		{
+			Chassis.Start();
+			Chassis.Drain();
+			Chassis.SwitchOff();
+			Chassis.Pump(1000);
+			Assert.True(Chassis.Until(() => Globals.CmdOutput.Enabled && !Globals.bSendingCmds));
 		}
 
 		[Fact]
