@@ -80,7 +80,7 @@ namespace PCSS600
 				finally
 				{
 					if(objFStream != null)
-						((IDisposable)objFStream).Dispose();
+						objFStream.Dispose();
 				}
 			}
 			// Runs whether or not the file was read, so the buttons show either the loaded names
@@ -148,7 +148,7 @@ namespace PCSS600
 				finally
 				{
 					if(objFStream != null)
-						((IDisposable)objFStream).Dispose();
+						objFStream.Dispose();
 				}
 			}
 			else
@@ -169,7 +169,7 @@ namespace PCSS600
                 finally
                 {
                     if (objFStream != null)
-                        ((IDisposable)objFStream).Dispose();
+                        objFStream.Dispose();
                 }
 			}
 		}

@@ -59,7 +59,7 @@ namespace PCSS600
 			StartUpSplash = new Splash();
 			// Published globally before anything else runs because the output timer writes to it
 			// while waiting for replies.
-			Globals.SplashWindow = (Splash)StartUpSplash;
+			Globals.SplashWindow = StartUpSplash;
 			StartUpSplash.Show();
 
 			// Store a Global reference to this form

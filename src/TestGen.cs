@@ -791,7 +791,7 @@ namespace PCSS600
                         // the character with code 150. Codes outside 100..190 make the TrackBar
                         // throw.
                         byte[] bytes = System.Text.Encoding.Unicode.GetBytes(e.CmdData);
-                        sldrOutputGain.Value = (int)bytes[0];
+                        sldrOutputGain.Value = bytes[0];
                     }
                     break;
                 case "RTRM":
