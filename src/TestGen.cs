@@ -66,9 +66,6 @@ namespace PCSS600
         /// </summary>
         public TestGen(int instance)
 		{
-            int intID = 0;
-            int intCard = 0;
-
 			InitializeComponent();
 			// Replies from every card arrive through this shared handler, so Comm1_Command filters
 			// them by address.
@@ -76,8 +73,6 @@ namespace PCSS600
 			
 			// This is the instance ID, remember it for the update fucntions
 			Tag = instance;
-			// And used it to set the card address
-			intID = instance + 1;
 			
 			// The card address is "0170" for instance 0.
 			if (instance == 0)
@@ -1099,7 +1094,6 @@ namespace PCSS600
         /// </summary>
         private void sldrOutputGain_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            int nAtten = sldrOutputGain.Value;
             Presets.OutputGain = sldrOutputGain.Value;
             CmdsOut.CLVL(sldrOutputGain.Value.ToString());
         }
@@ -1116,7 +1110,6 @@ namespace PCSS600
 
         private void sldrOutputGain_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            int nAtten = sldrOutputGain.Value;
             Presets.OutputGain = sldrOutputGain.Value;
             CmdsOut.CLVL(sldrOutputGain.Value.ToString());
         }
@@ -1142,7 +1135,6 @@ namespace PCSS600
 
         private void sldrAttenTrim_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            int nAtten = sldrAttenTrim.Value;
             Presets.AttenTrim = sldrAttenTrim.Value;
             CmdsOut.CTRM(sldrAttenTrim.Value.ToString("X"));
         }
