@@ -84,7 +84,7 @@ namespace PCSS600
 			Globals.Comm1.Command += new CommandEventHandler(Comm1_Command);
 			// CmdsOut sends to card address "0170", the same address that incoming replies are
 			// filtered on below. If one is changed, the other must change with it.
-			CmdsOut = new Commands("0170",0);
+			CmdsOut = new Commands("0170", Constants.TG);
 			CardAddress = new string[] {"0170"};
 		}
 

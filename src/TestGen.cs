@@ -77,7 +77,7 @@ namespace PCSS600
 			// The card address is "0170" for instance 0.
 			if (instance == 0)
 			{
-                CmdsOut = new Commands("0170", 0);
+                CmdsOut = new Commands("0170", Constants.TG);
                 CardAddress = new string[] { "0170" };
 			}
 
@@ -838,11 +838,11 @@ namespace PCSS600
             get
             {
                 if (lblS.BorderStyle == BorderStyle.Fixed3D)
-                    return 0;
+                    return Constants.S_BAND;
                 else if (lblL2.BorderStyle == BorderStyle.Fixed3D)
-                    return 2;
+                    return Constants.L2_BAND;
                 else if (lblL1.BorderStyle == BorderStyle.Fixed3D)
-                    return 1;
+                    return Constants.L1_BAND;
                 else
                     return -1;
             }
