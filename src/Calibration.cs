@@ -79,8 +79,8 @@ namespace PCSS600
 		{
 			InitializeComponent();
 
-			// The handler is added here and is never removed in the code shown. Because the form
-			// only hides, it stays subscribed for the life of Globals.Comm1.
+			// The handler is never removed. Because the form only hides, it stays subscribed for
+			// the life of Globals.Comm1.
 			Globals.Comm1.Command += new CommandEventHandler(Comm1_Command);
 			// CmdsOut sends to card address "0170", the same address that incoming replies are
 			// filtered on below. If one is changed, the other must change with it.
